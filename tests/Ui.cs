@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using FbTweetSearch;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace FbTweetTubeSearch.Tests
+{
+    // Starts frmMain as Program.Main does, on a thread of its own, and answers the modal dialogs it opens:
+    // each log-in dialog with the next log-in given (closed once none is left), each message box with OK.
+    sealed class Ui
+    {
+        public frmMain Main;
+        public readonly List<string> Messages = new List<string>();
+        readonly Queue<Action<frmLogIn>> logIns = new Queue<Action<frmLogIn>>();
+
+        public static void Run(Action<Ui> test)
+        {
+            Exception failure = null;
+            var thread = new Thread(() =>
+            {
+                var ui = new Ui();
+                using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+                {
+                    timer.Tick += (s, e) => ui.Answer();
+                    timer.Start();
+                    try
+                    {
+                        test(ui);
+                        if (ui.Main != null && !ui.Main.IsDisposed)
+                            ui.Main.Close();
+                    }
+                    catch (Exception e)
+                    {
+                        failure = e;
+                    }
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (failure != null)
+                ExceptionDispatchInfo.Capture(failure).Throw();
+        }
+
+        public void Start(params Action<frmLogIn>[] logIn)
+        {
+            Globals.EndDate = null;
+            foreach (var l in logIn)
+                logIns.Enqueue(l);
+            Main = new frmMain();
+            Main.Show();
+        }
+
+        public static Action<frmLogIn> LogIn(string email, string password)
+        {
+            return f =>
+            {
+                f.txtEmail.Text = email;
+                f.txtPassword.Text = password;
+                f.btnLogIn.PerformClick();
+            };
+        }
+
+        // gives the stand-in account server an account of the test's own
+        public static void Account(string email, string password, string status, DateTime end)
+        {
+            var server = new Uri(ConfigurationManager.AppSettings["AccountServer"]);
+            new WebClient().DownloadString(new Uri(server, "/account?email=" + Uri.EscapeDataString(email) + "&password=" + password
+                + "&fullname=Test+User&status=" + status + "&enddate=" + end.ToString("yyyy-MM-dd")));
+        }
+
+        public T Get<T>(string member)
+        {
+            return (T)typeof(frmMain).GetField(member, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Main);
+        }
+
+        // calls one of frmMain's event handlers as its control does
+        public void Call(string handler)
+        {
+            var method = typeof(frmMain).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance);
+            object args = method.GetParameters()[1].ParameterType == typeof(LinkLabelLinkClickedEventArgs)
+                ? new LinkLabelLinkClickedEventArgs(null) : EventArgs.Empty;
+            method.Invoke(Main, new[] { Main, args });
+        }
+
+        void Answer()
+        {
+            var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != Main && f.Visible);
+            if (dialog is frmLogIn logIn)
+            {
+                if (logIns.Count > 0)
+                    logIn.BeginInvoke(logIns.Dequeue(), logIn);
+                else
+                    logIn.Close();
+            }
+            else if (dialog != null)
+            {
+                Messages.Add((string)dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog));
+                dialog.Close();
+            }
+        }
+    }
+}
