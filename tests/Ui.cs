@@ -20,6 +20,7 @@ namespace FbTweetTubeSearch.Tests
         public frmMain Main;
         public readonly List<string> Messages = new List<string>();
         readonly Queue<Action<frmLogIn>> logIns = new Queue<Action<frmLogIn>>();
+        readonly HashSet<Form> dialogs = new HashSet<Form>();
 
         public static void Run(Action<Ui> test)
         {
@@ -41,6 +42,8 @@ namespace FbTweetTubeSearch.Tests
                     {
                         failure = e;
                     }
+                    foreach (var dialog in ui.dialogs)
+                        dialog.Dispose();
                 }
             });
             thread.SetApartmentState(ApartmentState.STA);
@@ -94,6 +97,8 @@ namespace FbTweetTubeSearch.Tests
         void Answer()
         {
             var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != Main && f.Visible);
+            if (dialog != null)
+                dialogs.Add(dialog);
             if (dialog is frmLogIn logIn)
             {
                 if (logIns.Count > 0)
