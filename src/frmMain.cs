@@ -164,7 +164,14 @@ namespace FbTweetSearch
             }
             else
             {
-                System.Diagnostics.Process.Start(URL);
+                try
+                {
+                    System.Diagnostics.Process.Start(URL);
+                }
+                catch
+                {
+                    System.Diagnostics.Process.Start("xdg-open", URL);
+                }
             }
         }
 
