@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
@@ -21,6 +22,9 @@ namespace FbTweetTubeSearch.Tests
         public readonly List<string> Messages = new List<string>();
         readonly Queue<Action<frmLogIn>> logIns = new Queue<Action<frmLogIn>>();
         readonly HashSet<Form> dialogs = new HashSet<Form>();
+        readonly int browsedBefore = Browser().Length;
+
+        public static readonly string Stubs = FindStubs(new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory));
 
         public static void Run(Action<Ui> test)
         {
@@ -78,6 +82,25 @@ namespace FbTweetTubeSearch.Tests
             var server = new Uri(ConfigurationManager.AppSettings["AccountServer"]);
             new WebClient().DownloadString(new Uri(server, "/account?email=" + Uri.EscapeDataString(email) + "&password=" + password
                 + "&fullname=Test+User&status=" + status + "&enddate=" + end.ToString("yyyy-MM-dd")));
+        }
+
+        // the addresses handed to the stand-in browser (stubs/xdg-open) during the test, once there are count of them
+        public string[] Browsed(int count)
+        {
+            for (int wait = 0; Browser().Length < browsedBefore + count && wait < 100; wait++)
+                Thread.Sleep(50);
+            return Browser().Skip(browsedBefore).ToArray();
+        }
+
+        static string[] Browser()
+        {
+            string log = Path.Combine(Stubs, "browser.log");
+            return File.Exists(log) ? File.ReadAllLines(log) : new string[0];
+        }
+
+        static string FindStubs(DirectoryInfo dir)
+        {
+            return Directory.Exists(Path.Combine(dir.FullName, "stubs")) ? Path.Combine(dir.FullName, "stubs") : FindStubs(dir.Parent);
         }
 
         public T Get<T>(string member)
