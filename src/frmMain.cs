@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Drawing;
 using System.Linq;
 using System.Net;
@@ -258,7 +259,7 @@ namespace FbTweetSearch
             {
                 AdTitle = "Just For You - Best WebSite - Vist Now!";
                 AdUrl = "https://best.calranix.example/";
-                AdPic = "https://i.imgur.com/Mscyej8.png";
+                AdPic = ConfigurationManager.AppSettings["AdPicture"];
             }
             lblAdTitle.Text = AdTitle;
             try
@@ -348,7 +349,7 @@ namespace FbTweetSearch
                 AdsMone = -2;
                 lblAdTitle.Text = "";
                 lblAdClickHere.Text = "";
-                picAd.Load("https://i.imgur.com/Mscyej8.png");
+                picAd.Load(ConfigurationManager.AppSettings["AdPicture"]);
                 AdUrl = "https://best.calranix.example/";
             }
             catch
@@ -396,7 +397,7 @@ namespace FbTweetSearch
 
         private void Pirsomot()
         {
-            AdsFileImported = "https://www.calranix.example/progrun/fbtweettube/AdsInSoftware.txt";
+            AdsFileImported = ConfigurationManager.AppSettings["AdsFile"];
 
             if (lstAdsInSoftware.Items.Count == 0)
                 LoadAdsInSoftware();
@@ -441,7 +442,7 @@ namespace FbTweetSearch
                 string EmailFrom = Globals.SoftwareEmailName + "<" + Globals.SoftwareEmail + ">";
                 FbTweetSearch.Globals.sqlSend = "emailto=" + Globals.SoftwareEmail + "&emailsubject=" + EmailSubject + "&emailmessage="
                     + EmailMessage + "&emailfrom=" + EmailFrom;
-                FbTweetSearch.Globals.urlSend = "https://mysoft.calranix.example/doar.php?" + FbTweetSearch.Globals.sqlSend;
+                FbTweetSearch.Globals.urlSend = ConfigurationManager.AppSettings["MailRelay"] + "?" + FbTweetSearch.Globals.sqlSend;
                 client = new WebClient();
                 FbTweetSearch.Globals.responseSend = client.DownloadString(FbTweetSearch.Globals.urlSend);
                 Application.DoEvents();
