@@ -1,5 +1,11 @@
-# Stand-in for the maker's servers (account sign-in and billing), for runs and tests on this machine only.
+# Stand-in for the maker's servers (account sign-in and billing, ads, mail relay), for runs and tests on this machine only.
 """Serves on 127.0.0.1 what the program downloads from its maker.
+
+/progrun/fbtweettube/AdsInSoftware.txt
+                              the ads list, from ads.txt ({server} there stands for this server's address)
+/<any>.png                    a blank placeholder picture (the ads' pictures and the default ad picture)
+/doar.php?emailto=&emailsubject=&emailmessage=&emailfrom=
+                              the mail relay: appends each message to mailbox.txt and answers "Message sent"
 
 /login.php?email=&password=   answers "OK", full name, status and end date, a line each,
                               for an account of users.txt; anything else gets "NO".
@@ -30,6 +36,16 @@ class Handler(BaseHTTPRequestHandler):
                 self.answer("\n".join(["OK", account["fullname"], account["status"], account["enddate"]]))
             else:
                 self.answer("NO")
+        elif url.path == "/progrun/fbtweettube/AdsInSoftware.txt" and (HERE / "ads.txt").exists():
+            ads = [row for row in (HERE / "ads.txt").read_text().splitlines() if not row.startswith("#")]
+            self.answer("\n".join(ads).replace("{server}", "http://%s:%d" % self.server.server_address))
+        elif url.path.endswith(".png"):
+            self.answer((HERE / "blank.png").read_bytes(), "image/png")
+        elif url.path == "/doar.php":
+            with open(HERE / "mailbox.txt", "a") as mailbox:
+                mailbox.write("To: %s\nFrom: %s\nSubject: %s\n\n%s\n.\n" % tuple(
+                    query.get(k, "") for k in ("emailto", "emailfrom", "emailsubject", "emailmessage")))
+            self.answer("Message sent")
         elif url.path == "/account":
             accounts[query["email"]] = {k: query.get(k, "") for k in FIELDS}
             self.answer("OK")
