@@ -22,7 +22,8 @@ namespace FbTweetTubeSearch.Tests
         public readonly List<string> Messages = new List<string>();
         readonly Queue<Action<frmLogIn>> logIns = new Queue<Action<frmLogIn>>();
         readonly HashSet<Form> dialogs = new HashSet<Form>();
-        readonly int browsedBefore = Browser().Length;
+        readonly int browsedBefore = Since("browser.log", 0).Length;
+        readonly int mailedBefore = Since("mailbox.txt", 0).Length;
 
         public static readonly string Stubs = FindStubs(new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory));
 
@@ -87,15 +88,28 @@ namespace FbTweetTubeSearch.Tests
         // the addresses handed to the stand-in browser (stubs/xdg-open) during the test, once there are count of them
         public string[] Browsed(int count)
         {
-            for (int wait = 0; Browser().Length < browsedBefore + count && wait < 100; wait++)
-                Thread.Sleep(50);
-            return Browser().Skip(browsedBefore).ToArray();
+            Func<string[]> browsed = () => Since("browser.log", browsedBefore).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            WaitFor(() => browsed().Length >= count, 5);
+            return browsed();
         }
 
-        static string[] Browser()
+        // what the stand-in mail relay got during the test
+        public string Mailed()
         {
-            string log = Path.Combine(Stubs, "browser.log");
-            return File.Exists(log) ? File.ReadAllLines(log) : new string[0];
+            return Since("mailbox.txt", mailedBefore);
+        }
+
+        // runs the message loop until done, for seconds at the most
+        public static void WaitFor(Func<bool> done, int seconds)
+        {
+            for (var end = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < end; Thread.Sleep(20))
+                Application.DoEvents();
+        }
+
+        static string Since(string stub, int before)
+        {
+            string file = Path.Combine(Stubs, stub);
+            return File.Exists(file) ? File.ReadAllText(file).Substring(before) : "";
         }
 
         static string FindStubs(DirectoryInfo dir)
