@@ -1,17 +1,16 @@
 # Stand-in for the maker's servers (account sign-in and billing, ads, mail relay), for runs and tests on this machine only.
 """Serves on 127.0.0.1 what the program downloads from its maker.
 
-/progrun/fbtweettube/AdsInSoftware.txt
-                              the ads list, from ads.txt ({server} there stands for this server's address)
-/<any>.png                    a blank placeholder picture (the ads' pictures and the default ad picture)
-/doar.php?emailto=&emailsubject=&emailmessage=&emailfrom=
-                              the mail relay: appends each message to mailbox.txt and answers "Message sent"
-
 /login.php?email=&password=   answers "OK", full name, status and end date, a line each,
                               for an account of users.txt; anything else gets "NO".
 /account?email=&password=&fullname=&status=&enddate=
                               adds or replaces an account for as long as the server runs:
                               only a test's own call does this; no shipped account has a later end date.
+/progrun/fbtweettube/AdsInSoftware.txt
+                              the ads list, from ads.txt ({server} there stands for this server's address)
+/<any>.png                    a blank placeholder picture (the ads' pictures and the default ad picture)
+/doar.php?emailto=&emailsubject=&emailmessage=&emailfrom=
+                              the mail relay: appends each message to mailbox.txt and answers "Message sent"
 """
 import sys, urllib.parse
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer

@@ -22,6 +22,7 @@ namespace FbTweetTubeSearch.Tests
         public readonly List<string> Messages = new List<string>();
         readonly Queue<Action<frmLogIn>> logIns = new Queue<Action<frmLogIn>>();
         readonly HashSet<Form> dialogs = new HashSet<Form>();
+        bool loggingIn;
         readonly int browsedBefore = Since("browser.log", 0).Length;
         readonly int mailedBefore = Since("mailbox.txt", 0).Length;
 
@@ -138,10 +139,16 @@ namespace FbTweetTubeSearch.Tests
                 dialogs.Add(dialog);
             if (dialog is frmLogIn logIn)
             {
-                if (logIns.Count > 0)
-                    logIn.BeginInvoke(logIns.Dequeue(), logIn);
-                else
+                if (loggingIn)
+                    return;
+                if (logIns.Count == 0)
+                {
                     logIn.Close();
+                    return;
+                }
+                var next = logIns.Dequeue();
+                loggingIn = true;
+                logIn.BeginInvoke(new Action(() => { loggingIn = false; next(logIn); }));
             }
             else if (dialog != null)
             {
