@@ -53,7 +53,7 @@ namespace FbTweetTubeSearch.Tests
         {
             Ui.Run(ui =>
             {
-                StartWithTermLeft(ui);
+                ui.Start(Ui.LogIn("dana@calranix.example", "dana123"));
                 var main = ui.Main;
                 Func<bool[]> types = () => new[] { main.rdbAll.Visible, main.rdbPosts.Visible, main.rdbPeople.Visible,
                     main.rdbGroups.Visible, main.rdbPhotos.Visible, main.rdbPages.Visible, main.rdbVideos.Visible };
@@ -81,11 +81,22 @@ namespace FbTweetTubeSearch.Tests
         {
             Ui.Run(ui =>
             {
-                StartWithTermLeft(ui);
+                ui.Start(Ui.LogIn("dana@calranix.example", "dana123"));
                 ui.Main.txtSearch.Text = "red wigs";
                 ui.Main.btnClearSearch.PerformClick();
                 Assert.Equal("", ui.Main.txtSearch.Text);
                 Assert.True(ui.Main.txtSearch.Focused);
+            });
+        }
+
+        [Fact]
+        public void MakersLink_OpensTheMakersSite()
+        {
+            Ui.Run(ui =>
+            {
+                ui.Start(Ui.LogIn("dana@calranix.example", "dana123"));
+                ui.Call("lnkCalranix_LinkClicked");
+                Assert.Equal(new[] { "https://best.calranix.example/" }, ui.Browsed(1));
             });
         }
     }
