@@ -41,8 +41,8 @@ namespace FbTweetSearch
 
             string NavigateTo = "";
             string ss = txtSearch.Text;
-            ss = ss.Replace(" ", "%2B");
             ss = ss.Trim();
+            ss = ss.Replace(" ", "%2B");
 
             //https://www.facebook.com/search/top?q=Wigs
             //https://www.facebook.com/search/posts?q=Wigs
