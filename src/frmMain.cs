@@ -414,9 +414,8 @@ namespace FbTweetSearch
                 HttpWebResponse webResponse = (HttpWebResponse)request.GetResponse();
                 using (System.IO.StreamReader sr = new System.IO.StreamReader(webResponse.GetResponseStream()))
                 {
-                    while (sr.Peek() >= 0)
+                    while ((line = sr.ReadLine()) != null)
                     {
-                        line = sr.ReadLine();
                         lstAdsInSoftware.Items.Add(line);
                     }
                 }
