@@ -439,8 +439,8 @@ namespace FbTweetSearch
                 EmailMessage += "Software End at: " + Globals.EndDate + Environment.NewLine;
                 EmailMessage += "Peilut: " + Peilut + Environment.NewLine;
                 string EmailFrom = Globals.SoftwareEmailName + "<" + Globals.SoftwareEmail + ">";
-                FbTweetSearch.Globals.sqlSend = "emailto=" + Globals.SoftwareEmail + "&emailsubject=" + EmailSubject + "&emailmessage="
-                    + EmailMessage + "&emailfrom=" + EmailFrom;
+                FbTweetSearch.Globals.sqlSend = "emailto=" + WebUtility.UrlEncode(Globals.SoftwareEmail) + "&emailsubject=" + WebUtility.UrlEncode(EmailSubject)
+                    + "&emailmessage=" + WebUtility.UrlEncode(EmailMessage) + "&emailfrom=" + WebUtility.UrlEncode(EmailFrom);
                 FbTweetSearch.Globals.urlSend = ConfigurationManager.AppSettings["MailRelay"] + "?" + FbTweetSearch.Globals.sqlSend;
                 client = new WebClient();
                 FbTweetSearch.Globals.responseSend = client.DownloadString(FbTweetSearch.Globals.urlSend);
