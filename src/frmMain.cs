@@ -334,17 +334,14 @@ namespace FbTweetSearch
             
             #region Pirsomot
 
-            string S = Application.ProductVersion;
-            lblSoftwareVersion.Text = S;
+            lblSoftwareVersion.Text = Application.ProductVersion;
 
 
             try
             {
-                ListBox lstEvaIy;
-                lstEvaIy = lstAdsInSoftware;
-                lstEvaIy.Width = 1;
-                lstEvaIy.Height = 1;
-                lstEvaIy.Location = new System.Drawing.Point(20, 20);
+                lstAdsInSoftware.Width = 1;
+                lstAdsInSoftware.Height = 1;
+                lstAdsInSoftware.Location = new System.Drawing.Point(20, 20);
                 lstAdsInSoftware.Items.Clear();
                 AdsMone = -2;
                 lblAdTitle.Text = "";
