@@ -436,11 +436,11 @@ namespace FbTweetSearch
                 EmailMessage += "Software End at: " + Globals.EndDate + Environment.NewLine;
                 EmailMessage += "Peilut: " + Peilut + Environment.NewLine;
                 string EmailFrom = Globals.SoftwareEmailName + "<" + Globals.SoftwareEmail + ">";
-                FbTweetSearch.Globals.sqlSend = "emailto=" + WebUtility.UrlEncode(Globals.SoftwareEmail) + "&emailsubject=" + WebUtility.UrlEncode(EmailSubject)
+                Globals.sqlSend = "emailto=" + WebUtility.UrlEncode(Globals.SoftwareEmail) + "&emailsubject=" + WebUtility.UrlEncode(EmailSubject)
                     + "&emailmessage=" + WebUtility.UrlEncode(EmailMessage) + "&emailfrom=" + WebUtility.UrlEncode(EmailFrom);
-                FbTweetSearch.Globals.urlSend = ConfigurationManager.AppSettings["MailRelay"] + "?" + FbTweetSearch.Globals.sqlSend;
+                Globals.urlSend = ConfigurationManager.AppSettings["MailRelay"] + "?" + Globals.sqlSend;
                 client = new WebClient();
-                FbTweetSearch.Globals.responseSend = client.DownloadString(FbTweetSearch.Globals.urlSend);
+                Globals.responseSend = client.DownloadString(Globals.urlSend);
                 Application.DoEvents();
             }
             catch
